@@ -2,7 +2,118 @@ namespace Braretor
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-       
+        // The selector of each hotkey id, t0 for id 0 and so on: which stored line, 1 to 16, that
+        // hotkey posts; 0 for none.
+        int t0, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, t13, t14, t15, t16, t17, t18,
+            t19, t20, t21, t22, t23, t24, t25, t26, t27, t28, t29, t30, t31, t32, t33, t34, t35,
+            t36, t37, t38, t39, t40, t41, t42, t43, t44, t45, t46, t47, t48, t49, t50, t51, t52,
+            t53, t54, t55, t56, t57, t58, t59, t60, t61, t62, t63, t64, t65, t66, t67, t68, t69,
+            t70, t71, t72, t73, t74, t75, t76, t77, t78, t79, t80, t81, t82, t83, t84;
+        // The sixteen stored chat lines that the hotkeys post.
+        string te1, te2, te3, te4, te5, te6, te7, te8, te9, te10, te11, te12, te13, te14, te15,
+            te16;
+
+        // The key of each hotkey id, in id order, pressed with no modifiers.
+        static readonly System.Windows.Forms.Keys[] keys =
+        {
+            System.Windows.Forms.Keys.F1, System.Windows.Forms.Keys.F2, System.Windows.Forms.Keys.F3,
+            System.Windows.Forms.Keys.F4, System.Windows.Forms.Keys.F5, System.Windows.Forms.Keys.F6,
+            System.Windows.Forms.Keys.F7, System.Windows.Forms.Keys.F8, System.Windows.Forms.Keys.F9,
+            System.Windows.Forms.Keys.F10, System.Windows.Forms.Keys.F11, System.Windows.Forms.Keys.F12,
+            System.Windows.Forms.Keys.F13, System.Windows.Forms.Keys.F14, System.Windows.Forms.Keys.F15,
+            System.Windows.Forms.Keys.F16, System.Windows.Forms.Keys.F17, System.Windows.Forms.Keys.F18,
+            System.Windows.Forms.Keys.F19, System.Windows.Forms.Keys.F20, System.Windows.Forms.Keys.F21,
+            System.Windows.Forms.Keys.F22, System.Windows.Forms.Keys.F23, System.Windows.Forms.Keys.F24,
+            System.Windows.Forms.Keys.D0, System.Windows.Forms.Keys.D1, System.Windows.Forms.Keys.D2,
+            System.Windows.Forms.Keys.D3, System.Windows.Forms.Keys.D4, System.Windows.Forms.Keys.D5,
+            System.Windows.Forms.Keys.D6, System.Windows.Forms.Keys.D7, System.Windows.Forms.Keys.D8,
+            System.Windows.Forms.Keys.D9, System.Windows.Forms.Keys.A, System.Windows.Forms.Keys.B,
+            System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.D, System.Windows.Forms.Keys.E,
+            System.Windows.Forms.Keys.F, System.Windows.Forms.Keys.G, System.Windows.Forms.Keys.H,
+            System.Windows.Forms.Keys.I, System.Windows.Forms.Keys.J, System.Windows.Forms.Keys.K,
+            System.Windows.Forms.Keys.L, System.Windows.Forms.Keys.M, System.Windows.Forms.Keys.N,
+            System.Windows.Forms.Keys.O, System.Windows.Forms.Keys.P, System.Windows.Forms.Keys.Q,
+            System.Windows.Forms.Keys.R, System.Windows.Forms.Keys.S, System.Windows.Forms.Keys.T,
+            System.Windows.Forms.Keys.U, System.Windows.Forms.Keys.V, System.Windows.Forms.Keys.W,
+            System.Windows.Forms.Keys.X, System.Windows.Forms.Keys.Y, System.Windows.Forms.Keys.Z,
+            System.Windows.Forms.Keys.NumPad0, System.Windows.Forms.Keys.NumPad1,
+            System.Windows.Forms.Keys.NumPad2, System.Windows.Forms.Keys.NumPad3,
+            System.Windows.Forms.Keys.NumPad4, System.Windows.Forms.Keys.NumPad5,
+            System.Windows.Forms.Keys.NumPad6, System.Windows.Forms.Keys.NumPad7,
+            System.Windows.Forms.Keys.NumPad8, System.Windows.Forms.Keys.NumPad9,
+            System.Windows.Forms.Keys.Multiply, System.Windows.Forms.Keys.Add,
+            System.Windows.Forms.Keys.Subtract, System.Windows.Forms.Keys.Decimal,
+            System.Windows.Forms.Keys.Divide, System.Windows.Forms.Keys.Insert,
+            System.Windows.Forms.Keys.Delete, System.Windows.Forms.Keys.Home,
+            System.Windows.Forms.Keys.End, System.Windows.Forms.Keys.PageUp,
+            System.Windows.Forms.Keys.PageDown, System.Windows.Forms.Keys.Up,
+            System.Windows.Forms.Keys.Down, System.Windows.Forms.Keys.Left,
+            System.Windows.Forms.Keys.Right
+        };
+
+        // A registered hotkey sends WM_HOTKEY with its id to the window whose handle it was
+        // registered against, wherever the keyboard focus is.
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern bool RegisterHotKey(System.IntPtr hWnd, int id, int fsModifiers, int vk);
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        static extern bool UnregisterHotKey(System.IntPtr hWnd, int id);
+
+        /// <summary>
+        /// Builds the window: a box for each stored line, then a selector for each hotkey id.
+        /// Each control is named after the field it stores its value in.
+        /// </summary>
+        public Form1()
+        {
+            Text = "Braretor";
+            System.Windows.Forms.FlowLayoutPanel panel = new System.Windows.Forms.FlowLayoutPanel();
+            panel.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel.AutoScroll = true;
+            for (int line = 1; line <= 16; line++)
+            {
+                System.Windows.Forms.TextBox box = new System.Windows.Forms.TextBox();
+                box.Name = "te" + line;
+                box.TextChanged += LineChanged;
+                AddRow(panel, "Line " + line, box);
+            }
+            for (int id = 0; id < keys.Length; id++)
+            {
+                System.Windows.Forms.NumericUpDown selector = new System.Windows.Forms.NumericUpDown();
+                selector.Name = "t" + id;
+                selector.Maximum = 16;
+                selector.ValueChanged += SelectorChanged;
+                AddRow(panel, keys[id].ToString(), selector);
+            }
+            Controls.Add(panel);
+        }
+
+        // A label and its control make one row of the panel.
+        static void AddRow(System.Windows.Forms.FlowLayoutPanel panel, string text, System.Windows.Forms.Control control)
+        {
+            System.Windows.Forms.Label label = new System.Windows.Forms.Label();
+            label.Text = text;
+            label.Width = 70;
+            panel.Controls.Add(label);
+            panel.Controls.Add(control);
+            panel.SetFlowBreak(control, true);
+        }
+
+        // WndProc reads the lines from the fields, so every edit is stored there at once.
+        void LineChanged(object sender, System.EventArgs e)
+        {
+            System.Windows.Forms.TextBox box = (System.Windows.Forms.TextBox)sender;
+            typeof(Form1).GetField(box.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(this, box.Text);
+        }
+
+        // Stores the selector in its field and holds its key only while it picks a line, so the
+        // program takes only the keys that post one.
+        void SelectorChanged(object sender, System.EventArgs e)
+        {
+            System.Windows.Forms.NumericUpDown selector = (System.Windows.Forms.NumericUpDown)sender;
+            int id = int.Parse(selector.Name.Substring(1));
+            typeof(Form1).GetField(selector.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(this, (int)selector.Value);
+            if (selector.Value != 0) RegisterHotKey(Handle, id, 0, (int)keys[id]);
+            else UnregisterHotKey(Handle, id);
+        }
 
         /// <summary>
         /// Handles every message sent to the form's window. Hotkeys registered against this
