@@ -1518,6 +1518,24 @@ namespace Braretor
                         if (t74 == 15) System.Windows.Forms.SendKeys.Send("t" + te15 + "{ENTER}");
                         if (t74 == 16) System.Windows.Forms.SendKeys.Send("t" + te16 + "{ENTER}");
                         break;
+                    case 75:
+                        if (t75 == 1) System.Windows.Forms.SendKeys.Send("t" + te1 + "{ENTER}");
+                        if (t75 == 2) System.Windows.Forms.SendKeys.Send("t" + te2 + "{ENTER}");
+                        if (t75 == 3) System.Windows.Forms.SendKeys.Send("t" + te3 + "{ENTER}");
+                        if (t75 == 4) System.Windows.Forms.SendKeys.Send("t" + te4 + "{ENTER}");
+                        if (t75 == 5) System.Windows.Forms.SendKeys.Send("t" + te5 + "{ENTER}");
+                        if (t75 == 6) System.Windows.Forms.SendKeys.Send("t" + te6 + "{ENTER}");
+                        if (t75 == 7) System.Windows.Forms.SendKeys.Send("t" + te7 + "{ENTER}");
+                        if (t75 == 8) System.Windows.Forms.SendKeys.Send("t" + te8 + "{ENTER}");
+                        if (t75 == 9) System.Windows.Forms.SendKeys.Send("t" + te9 + "{ENTER}");
+                        if (t75 == 10) System.Windows.Forms.SendKeys.Send("t" + te10 + "{ENTER}");
+                        if (t75 == 11) System.Windows.Forms.SendKeys.Send("t" + te11 + "{ENTER}");
+                        if (t75 == 12) System.Windows.Forms.SendKeys.Send("t" + te12 + "{ENTER}");
+                        if (t75 == 13) System.Windows.Forms.SendKeys.Send("t" + te13 + "{ENTER}");
+                        if (t75 == 14) System.Windows.Forms.SendKeys.Send("t" + te14 + "{ENTER}");
+                        if (t75 == 15) System.Windows.Forms.SendKeys.Send("t" + te15 + "{ENTER}");
+                        if (t75 == 16) System.Windows.Forms.SendKeys.Send("t" + te16 + "{ENTER}");
+                        break;
                     case 76:
                         if (t76 == 1) System.Windows.Forms.SendKeys.Send("t" + te1 + "{ENTER}");
                         if (t76 == 2) System.Windows.Forms.SendKeys.Send("t" + te2 + "{ENTER}");
