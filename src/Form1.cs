@@ -16,39 +16,44 @@ namespace Braretor
         // The key of each hotkey id, in id order, pressed with no modifiers.
         static readonly System.Windows.Forms.Keys[] keys =
         {
-            System.Windows.Forms.Keys.F1, System.Windows.Forms.Keys.F2, System.Windows.Forms.Keys.F3,
-            System.Windows.Forms.Keys.F4, System.Windows.Forms.Keys.F5, System.Windows.Forms.Keys.F6,
-            System.Windows.Forms.Keys.F7, System.Windows.Forms.Keys.F8, System.Windows.Forms.Keys.F9,
-            System.Windows.Forms.Keys.F10, System.Windows.Forms.Keys.F11, System.Windows.Forms.Keys.F12,
-            System.Windows.Forms.Keys.F13, System.Windows.Forms.Keys.F14, System.Windows.Forms.Keys.F15,
-            System.Windows.Forms.Keys.F16, System.Windows.Forms.Keys.F17, System.Windows.Forms.Keys.F18,
-            System.Windows.Forms.Keys.F19, System.Windows.Forms.Keys.F20, System.Windows.Forms.Keys.F21,
-            System.Windows.Forms.Keys.F22, System.Windows.Forms.Keys.F23, System.Windows.Forms.Keys.F24,
-            System.Windows.Forms.Keys.D0, System.Windows.Forms.Keys.D1, System.Windows.Forms.Keys.D2,
-            System.Windows.Forms.Keys.D3, System.Windows.Forms.Keys.D4, System.Windows.Forms.Keys.D5,
-            System.Windows.Forms.Keys.D6, System.Windows.Forms.Keys.D7, System.Windows.Forms.Keys.D8,
-            System.Windows.Forms.Keys.D9, System.Windows.Forms.Keys.A, System.Windows.Forms.Keys.B,
-            System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.D, System.Windows.Forms.Keys.E,
-            System.Windows.Forms.Keys.F, System.Windows.Forms.Keys.G, System.Windows.Forms.Keys.H,
-            System.Windows.Forms.Keys.I, System.Windows.Forms.Keys.J, System.Windows.Forms.Keys.K,
-            System.Windows.Forms.Keys.L, System.Windows.Forms.Keys.M, System.Windows.Forms.Keys.N,
-            System.Windows.Forms.Keys.O, System.Windows.Forms.Keys.P, System.Windows.Forms.Keys.Q,
-            System.Windows.Forms.Keys.R, System.Windows.Forms.Keys.S, System.Windows.Forms.Keys.T,
-            System.Windows.Forms.Keys.U, System.Windows.Forms.Keys.V, System.Windows.Forms.Keys.W,
-            System.Windows.Forms.Keys.X, System.Windows.Forms.Keys.Y, System.Windows.Forms.Keys.Z,
-            System.Windows.Forms.Keys.NumPad0, System.Windows.Forms.Keys.NumPad1,
-            System.Windows.Forms.Keys.NumPad2, System.Windows.Forms.Keys.NumPad3,
-            System.Windows.Forms.Keys.NumPad4, System.Windows.Forms.Keys.NumPad5,
-            System.Windows.Forms.Keys.NumPad6, System.Windows.Forms.Keys.NumPad7,
-            System.Windows.Forms.Keys.NumPad8, System.Windows.Forms.Keys.NumPad9,
-            System.Windows.Forms.Keys.Multiply, System.Windows.Forms.Keys.Add,
-            System.Windows.Forms.Keys.Subtract, System.Windows.Forms.Keys.Decimal,
-            System.Windows.Forms.Keys.Divide, System.Windows.Forms.Keys.Insert,
-            System.Windows.Forms.Keys.Delete, System.Windows.Forms.Keys.Home,
-            System.Windows.Forms.Keys.End, System.Windows.Forms.Keys.PageUp,
-            System.Windows.Forms.Keys.PageDown, System.Windows.Forms.Keys.Up,
-            System.Windows.Forms.Keys.Down, System.Windows.Forms.Keys.Left,
-            System.Windows.Forms.Keys.Right
+            System.Windows.Forms.Keys.F1, System.Windows.Forms.Keys.F2,
+            System.Windows.Forms.Keys.F3, System.Windows.Forms.Keys.F4,
+            System.Windows.Forms.Keys.F5, System.Windows.Forms.Keys.F6,
+            System.Windows.Forms.Keys.F7, System.Windows.Forms.Keys.F8,
+            System.Windows.Forms.Keys.F9, System.Windows.Forms.Keys.F10,
+            System.Windows.Forms.Keys.F11, System.Windows.Forms.Keys.F12,
+            System.Windows.Forms.Keys.F13, System.Windows.Forms.Keys.F14,
+            System.Windows.Forms.Keys.F15, System.Windows.Forms.Keys.F16,
+            System.Windows.Forms.Keys.F17, System.Windows.Forms.Keys.F18,
+            System.Windows.Forms.Keys.F19, System.Windows.Forms.Keys.F20,
+            System.Windows.Forms.Keys.F21, System.Windows.Forms.Keys.F22,
+            System.Windows.Forms.Keys.F23, System.Windows.Forms.Keys.F24,
+            System.Windows.Forms.Keys.D0, System.Windows.Forms.Keys.D1,
+            System.Windows.Forms.Keys.D2, System.Windows.Forms.Keys.D3,
+            System.Windows.Forms.Keys.D4, System.Windows.Forms.Keys.D5,
+            System.Windows.Forms.Keys.D6, System.Windows.Forms.Keys.D7,
+            System.Windows.Forms.Keys.D8, System.Windows.Forms.Keys.D9, System.Windows.Forms.Keys.A,
+            System.Windows.Forms.Keys.B, System.Windows.Forms.Keys.C, System.Windows.Forms.Keys.D,
+            System.Windows.Forms.Keys.E, System.Windows.Forms.Keys.F, System.Windows.Forms.Keys.G,
+            System.Windows.Forms.Keys.H, System.Windows.Forms.Keys.I, System.Windows.Forms.Keys.J,
+            System.Windows.Forms.Keys.K, System.Windows.Forms.Keys.L, System.Windows.Forms.Keys.M,
+            System.Windows.Forms.Keys.N, System.Windows.Forms.Keys.O, System.Windows.Forms.Keys.P,
+            System.Windows.Forms.Keys.Q, System.Windows.Forms.Keys.R, System.Windows.Forms.Keys.S,
+            System.Windows.Forms.Keys.T, System.Windows.Forms.Keys.U, System.Windows.Forms.Keys.V,
+            System.Windows.Forms.Keys.W, System.Windows.Forms.Keys.X, System.Windows.Forms.Keys.Y,
+            System.Windows.Forms.Keys.Z, System.Windows.Forms.Keys.NumPad0,
+            System.Windows.Forms.Keys.NumPad1, System.Windows.Forms.Keys.NumPad2,
+            System.Windows.Forms.Keys.NumPad3, System.Windows.Forms.Keys.NumPad4,
+            System.Windows.Forms.Keys.NumPad5, System.Windows.Forms.Keys.NumPad6,
+            System.Windows.Forms.Keys.NumPad7, System.Windows.Forms.Keys.NumPad8,
+            System.Windows.Forms.Keys.NumPad9, System.Windows.Forms.Keys.Multiply,
+            System.Windows.Forms.Keys.Add, System.Windows.Forms.Keys.Subtract,
+            System.Windows.Forms.Keys.Decimal, System.Windows.Forms.Keys.Divide,
+            System.Windows.Forms.Keys.Insert, System.Windows.Forms.Keys.Delete,
+            System.Windows.Forms.Keys.Home, System.Windows.Forms.Keys.End,
+            System.Windows.Forms.Keys.PageUp, System.Windows.Forms.Keys.PageDown,
+            System.Windows.Forms.Keys.Up, System.Windows.Forms.Keys.Down,
+            System.Windows.Forms.Keys.Left, System.Windows.Forms.Keys.Right
         };
 
         // A registered hotkey sends WM_HOTKEY with its id to the window whose handle it was
@@ -77,7 +82,8 @@ namespace Braretor
             }
             for (int id = 0; id < keys.Length; id++)
             {
-                System.Windows.Forms.NumericUpDown selector = new System.Windows.Forms.NumericUpDown();
+                System.Windows.Forms.NumericUpDown selector =
+                    new System.Windows.Forms.NumericUpDown();
                 selector.Name = "t" + id;
                 selector.Maximum = 16;
                 selector.ValueChanged += SelectorChanged;
@@ -87,7 +93,8 @@ namespace Braretor
         }
 
         // A label and its control make one row of the panel.
-        static void AddRow(System.Windows.Forms.FlowLayoutPanel panel, string text, System.Windows.Forms.Control control)
+        static void AddRow(System.Windows.Forms.FlowLayoutPanel panel, string text,
+            System.Windows.Forms.Control control)
         {
             System.Windows.Forms.Label label = new System.Windows.Forms.Label();
             label.Text = text;
@@ -101,7 +108,9 @@ namespace Braretor
         void LineChanged(object sender, System.EventArgs e)
         {
             System.Windows.Forms.TextBox box = (System.Windows.Forms.TextBox)sender;
-            typeof(Form1).GetField(box.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(this, box.Text);
+            typeof(Form1).GetField(box.Name,
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(this, box.Text);
         }
 
         // Stores the selector in its field and holds its key only while it picks a line, so the
@@ -110,7 +119,9 @@ namespace Braretor
         {
             System.Windows.Forms.NumericUpDown selector = (System.Windows.Forms.NumericUpDown)sender;
             int id = int.Parse(selector.Name.Substring(1));
-            typeof(Form1).GetField(selector.Name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(this, (int)selector.Value);
+            typeof(Form1).GetField(selector.Name,
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(this, (int)selector.Value);
             if (selector.Value != 0) RegisterHotKey(Handle, id, 0, (int)keys[id]);
             else UnregisterHotKey(Handle, id);
         }
