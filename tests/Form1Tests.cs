@@ -23,7 +23,7 @@ namespace Braretor.Tests
         T Find<T>(string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
         // Lets the form handle its messages until done holds or the time runs out.
-        static bool Pump(Func<bool> done, int milliseconds)
+        static void Pump(Func<bool> done, int milliseconds)
         {
             var clock = Stopwatch.StartNew();
             while (!done() && clock.ElapsedMilliseconds < milliseconds)
@@ -31,7 +31,6 @@ namespace Braretor.Tests
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             }
-            return done();
         }
 
         // Hands the form the WM_HOTKEY that a registered hotkey with this id sends.
@@ -96,7 +95,6 @@ namespace Braretor.Tests
             Assert.Equal("thello", target.Text);
 
             selector.Value = 0;
-            target.Focus();
             PressF5();
             Pump(() => target.Text != "thello", 1000);
             Assert.Equal("thello", target.Text);
