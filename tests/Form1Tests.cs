@@ -80,24 +80,25 @@ namespace Braretor.Tests
             Assert.Equal("", target.Text);
         }
 
-        // F5 is hotkey id 4; xdotool presses it on the display, as a user would.
-        static void PressF5() => Process.Start("xdotool", "key F5").WaitForExit();
+        // A is hotkey id 34; xdotool presses it on the display, as a user would.
+        static void PressA() => Process.Start("xdotool", "key a").WaitForExit();
 
         [Fact]
         public void TheKeyGivenALinePostsItUntilItsSelectorIsBackToZero()
         {
             Find<TextBox>("te3").Text = "hello";
-            var selector = Find<NumericUpDown>("t4");
+            var selector = Find<NumericUpDown>("t34");
             selector.Value = 3;
             var target = Target();
-            PressF5();
+            PressA();
             Pump(() => target.Text == "thello", 5000);
             Assert.Equal("thello", target.Text);
 
+            // Once released, the key types itself into the focused box like any other.
             selector.Value = 0;
-            PressF5();
-            Pump(() => target.Text != "thello", 1000);
-            Assert.Equal("thello", target.Text);
+            PressA();
+            Pump(() => target.Text != "thello", 5000);
+            Assert.Equal("thelloa", target.Text);
         }
     }
 }
